@@ -74,6 +74,16 @@ namespace SolvaRa
 			}
 		}
 
+		public unsafe string getOptionName()
+		{
+			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
+			if (pLicenseOption != null)
+			{
+				return LicenseNative.GetOptionName(pLicenseOption);
+			}
+			return string.Empty;
+		}
+
 		public unsafe Product getProduct()
 		{
 			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
@@ -101,6 +111,11 @@ namespace SolvaRa
 			{
 				return getOptionTypeAsString();
 			}
+		}
+
+		public string getOptionTypeAsString()
+		{
+			return getOptionType().ToString();
 		}
 
 		public unsafe int getHaspModuleData()

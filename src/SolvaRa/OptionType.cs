@@ -1,0 +1,7 @@
+namespace SolvaRa
+{
+	public enum OptionType
+	{
+		NONE = 0
+	}
+}

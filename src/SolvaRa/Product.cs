@@ -1,0 +1,7 @@
+namespace SolvaRa
+{
+	public enum Product
+	{
+		NONE = 0
+	}
+}
