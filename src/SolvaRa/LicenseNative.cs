@@ -44,7 +44,7 @@ namespace SolvaRa
 
 		public static string GetOptionName(global::LicenseLib.CLicenseOption* p)
 		{
-			return Marshal.PtrToStringUni(p->m_name);
+			return Marshal.PtrToStringUni(p->m_name) ?? string.Empty;
 		}
 
 		public static int GetProduct(global::LicenseLib.CLicenseOption* p)

@@ -159,5 +159,10 @@ namespace SolvaRa
 			Dispose(true);
 			GC.SuppressFinalize(this);
 		}
+
+		~LicenseOption()
+		{
+			Dispose(false);
+		}
 	}
 }

@@ -1,5 +1,7 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
+using System.Threading;
 using LicenseLib;
 using SolvaRa;
 using Xunit;
@@ -16,6 +18,35 @@ namespace Security.Tests
 			option.m_optionType = 2;
 			option.m_haspModuleData = 17;
 			return option;
+		}
+
+		private sealed class FinalizedOption : LicenseOption
+		{
+			public static int Finalized;
+
+			public FinalizedOption(CLicenseOption* licenseOption) : base(licenseOption)
+			{
+			}
+
+			protected override void Dispose(bool disposing)
+			{
+				if (!disposing)
+				{
+					Interlocked.Increment(ref Finalized);
+				}
+				base.Dispose(disposing);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void Abandon(int count)
+		{
+			CLicenseOption native = NativeOption("Solver");
+			for (int i = 0; i < count; i++)
+			{
+				new FinalizedOption(&native);
+			}
+			Marshal.FreeHGlobal(native.m_name);
 		}
 
 		[Fact]
@@ -70,6 +101,26 @@ namespace Security.Tests
 			Assert.Equal("NONE", option.OptionTypeName);
 			Assert.Equal(-1, option.getHaspModuleData());
 			Assert.False(option.isLicensed);
+		}
+
+		[Fact]
+		public void UnnamedOptionHasAnEmptyName()
+		{
+			CLicenseOption native = new CLicenseOption();
+			using (LicenseOption option = new LicenseOption(&native))
+			{
+				Assert.Equal(string.Empty, option.OptionName);
+			}
+		}
+
+		[Fact]
+		public void AbandonedOptionIsReleasedByTheFinalizer()
+		{
+			Abandon(10);
+			GC.Collect();
+			GC.WaitForPendingFinalizers();
+
+			Assert.True(FinalizedOption.Finalized > 0);
 		}
 	}
 }
