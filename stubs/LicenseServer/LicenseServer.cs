@@ -31,6 +31,7 @@ namespace Stubs
 
 		public void Stop()
 		{
+			listener.Stop();
 			listener.Close();
 		}
 
