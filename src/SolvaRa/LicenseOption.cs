@@ -1,8 +1,7 @@
 using System;
-using System.Runtime;
 using System.Runtime.InteropServices;
-using System.Runtime.CompilerServices;
 using System.Runtime.ExceptionServices;
+using LicenseLib;
 
 namespace SolvaRa
 {
@@ -14,48 +13,47 @@ namespace SolvaRa
 		/// </summary>
 		private const ulong NativeOptionSize = 40ul;
 
-		private unsafe global::LicenseLib.CLicenseOption* m_pLicenseOption;
+		private unsafe CLicenseOption* m_pLicenseOption;
 
-		public unsafe LicenseOption(global::LicenseLib.CLicenseOption* licenseOption)
+		public unsafe LicenseOption(CLicenseOption* licenseOption)
 		{
-			global::LicenseLib.CLicenseOption* licenseOption2;
-			global::LicenseLib.CLicenseOption* ptr = (global::LicenseLib.CLicenseOption*)LicenseNative.Allocate(NativeOptionSize);
-			bool flag = false;
+			CLicenseOption* option;
+			CLicenseOption* block = (CLicenseOption*)LicenseNative.Allocate(NativeOptionSize);
+			bool constructed = false;
 			try
 			{
-				if (ptr != null)
+				if (block != null)
 				{
-					licenseOption2 = LicenseNative.ConstructOption(ptr);
-					flag = true;
+					option = LicenseNative.ConstructOption(block);
+					constructed = true;
 				}
 				else
 				{
-					licenseOption2 = null;
-					flag = true;
+					option = null;
+					constructed = true;
 				}
 			}
 			finally
 			{
 				// Reached only if ConstructOption throws, so the raw block is released instead of
 				// leaking.
-				if (!flag)
+				if (!constructed)
 				{
-					LicenseNative.Free((void*)ptr, NativeOptionSize);
+					LicenseNative.Free(block, NativeOptionSize);
 				}
 			}
-			m_pLicenseOption = licenseOption2;
+			m_pLicenseOption = option;
 			// Only the newly allocated block is stored; the argument pointer is never kept, so the
 			// caller still owns it.
-			LicenseNative.AssignOption(licenseOption2, licenseOption);
+			LicenseNative.AssignOption(option, licenseOption);
 		}
 
-		private unsafe void _LicenseOption()
+		private unsafe void ReleaseNativeOption()
 		{
-			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
-			if (pLicenseOption != null)
+			if (m_pLicenseOption != null)
 			{
-				LicenseNative.DestructOption(pLicenseOption);
-				LicenseNative.Free((void*)pLicenseOption, NativeOptionSize);
+				LicenseNative.DestructOption(m_pLicenseOption);
+				LicenseNative.Free(m_pLicenseOption, NativeOptionSize);
 			}
 			// Nulling makes a second Dispose a no-op and makes the getters return their defaults.
 			m_pLicenseOption = null;
@@ -63,7 +61,7 @@ namespace SolvaRa
 
 		private void Destroy()
 		{
-			_LicenseOption();
+			ReleaseNativeOption();
 		}
 
 		public string OptionName
@@ -76,20 +74,18 @@ namespace SolvaRa
 
 		public unsafe string getOptionName()
 		{
-			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
-			if (pLicenseOption != null)
+			if (m_pLicenseOption != null)
 			{
-				return LicenseNative.GetOptionName(pLicenseOption);
+				return LicenseNative.GetOptionName(m_pLicenseOption);
 			}
 			return string.Empty;
 		}
 
 		public unsafe Product getProduct()
 		{
-			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
-			if (pLicenseOption != null)
+			if (m_pLicenseOption != null)
 			{
-				return (Product)LicenseNative.GetProduct(pLicenseOption);
+				return (Product)LicenseNative.GetProduct(m_pLicenseOption);
 			}
 			// Reached after disposal or a failed allocation.
 			return Product.NONE;
@@ -97,10 +93,9 @@ namespace SolvaRa
 
 		public unsafe OptionType getOptionType()
 		{
-			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
-			if (pLicenseOption != null)
+			if (m_pLicenseOption != null)
 			{
-				return (OptionType)LicenseNative.GetOptionType(pLicenseOption);
+				return (OptionType)LicenseNative.GetOptionType(m_pLicenseOption);
 			}
 			return OptionType.NONE;
 		}
@@ -120,10 +115,9 @@ namespace SolvaRa
 
 		public unsafe int getHaspModuleData()
 		{
-			global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
-			if (pLicenseOption != null)
+			if (m_pLicenseOption != null)
 			{
-				return LicenseNative.GetHaspModuleData(pLicenseOption);
+				return LicenseNative.GetHaspModuleData(m_pLicenseOption);
 			}
 			return -1;
 		}
@@ -133,10 +127,9 @@ namespace SolvaRa
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
-				if (pLicenseOption != null)
+				if (m_pLicenseOption != null)
 				{
-					return LicenseNative.IsLicensed(pLicenseOption);
+					return LicenseNative.IsLicensed(m_pLicenseOption);
 				}
 				return false;
 			}
@@ -145,13 +138,13 @@ namespace SolvaRa
 		public unsafe LicenseOption Clone()
 		{
 			// The clone gets its own native block, so each instance is disposed on its own.
-			return new LicenseOption(this.m_pLicenseOption);
+			return new LicenseOption(m_pLicenseOption);
 		}
 
 		[HandleProcessCorruptedStateExceptions]
 		protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
 		{
-			_LicenseOption();
+			ReleaseNativeOption();
 		}
 
 		public void Dispose()
