@@ -201,15 +201,9 @@ namespace clm_win32.services.flexnet.LicenseService {
                     {
                         // create the authentication bytes
                         System.Text.UTF8Encoding encoding = new System.Text.UTF8Encoding();
-                        if (encoding != null)
-                        {
-                            byte[] authBytes = encoding.GetBytes(credentials.UserName + ":" + credentials.Password);
-                            if (authBytes != null)
-                            {
-                                // set the header for pre-authentication
-                                webRequest.Headers["Authorization"] = "Basic " + System.Convert.ToBase64String(authBytes);
-                            }
-                        }
+                        byte[] authBytes = encoding.GetBytes(credentials.UserName + ":" + credentials.Password);
+                        // set the header for pre-authentication
+                        webRequest.Headers["Authorization"] = "Basic " + System.Convert.ToBase64String(authBytes);
                     }
                 }
                 
@@ -227,21 +221,17 @@ namespace clm_win32.services.flexnet.LicenseService {
         [System.Xml.Serialization.XmlIgnore()]
         public int RequestTimeout {
             get {
-                int requestTimeoutValue = this.requestTimeout;
-                
-                return requestTimeoutValue;
+                return this.requestTimeout;
             }
             set {
-                int tmpRequestTimeout;
                 if (value > 1000)
                 {
-                    tmpRequestTimeout = value;
+                    this.requestTimeout = value;
                 }
                 else
                 {
-                    tmpRequestTimeout = 1000;
+                    this.requestTimeout = 1000;
                 }
-                this.requestTimeout = tmpRequestTimeout;
             }
         }
         
