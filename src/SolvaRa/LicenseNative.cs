@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
+using LicenseLib;
 
 namespace SolvaRa
 {
@@ -19,19 +20,19 @@ namespace SolvaRa
 			Marshal.FreeHGlobal(new IntPtr(p));
 		}
 
-		public static global::LicenseLib.CLicenseOption* ConstructOption(global::LicenseLib.CLicenseOption* p)
+		public static CLicenseOption* ConstructOption(CLicenseOption* p)
 		{
-			*p = default(global::LicenseLib.CLicenseOption);
+			*p = default(CLicenseOption);
 			return p;
 		}
 
-		public static void DestructOption(global::LicenseLib.CLicenseOption* p)
+		public static void DestructOption(CLicenseOption* p)
 		{
 			Marshal.FreeHGlobal(p->m_name);
 			p->m_name = IntPtr.Zero;
 		}
 
-		public static global::LicenseLib.CLicenseOption* AssignOption(global::LicenseLib.CLicenseOption* dst, global::LicenseLib.CLicenseOption* src)
+		public static CLicenseOption* AssignOption(CLicenseOption* dst, CLicenseOption* src)
 		{
 			// The name is copied before the old one is released, so assigning a block to itself keeps it.
 			IntPtr name = Marshal.StringToHGlobalUni(Marshal.PtrToStringUni(src->m_name));
@@ -42,27 +43,27 @@ namespace SolvaRa
 			return dst;
 		}
 
-		public static string GetOptionName(global::LicenseLib.CLicenseOption* p)
+		public static string GetOptionName(CLicenseOption* p)
 		{
 			return Marshal.PtrToStringUni(p->m_name) ?? string.Empty;
 		}
 
-		public static int GetProduct(global::LicenseLib.CLicenseOption* p)
+		public static int GetProduct(CLicenseOption* p)
 		{
 			return p->m_product;
 		}
 
-		public static int GetOptionType(global::LicenseLib.CLicenseOption* p)
+		public static int GetOptionType(CLicenseOption* p)
 		{
 			return p->m_optionType;
 		}
 
-		public static int GetHaspModuleData(global::LicenseLib.CLicenseOption* p)
+		public static int GetHaspModuleData(CLicenseOption* p)
 		{
 			return p->m_haspModuleData;
 		}
 
-		public static bool IsLicensed(global::LicenseLib.CLicenseOption* p)
+		public static bool IsLicensed(CLicenseOption* p)
 		{
 			return p->m_licensed;
 		}
