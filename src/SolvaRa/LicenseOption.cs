@@ -127,9 +127,10 @@ namespace SolvaRa
 			[return: MarshalAs(UnmanagedType.U1)]
 			get
 			{
-				if (m_pLicenseOption != null)
+				global::LicenseLib.CLicenseOption* pLicenseOption = m_pLicenseOption;
+				if (pLicenseOption != null)
 				{
-					return LicenseNative.IsLicensed(m_pLicenseOption);
+					return LicenseNative.IsLicensed(pLicenseOption);
 				}
 				return false;
 			}
